@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Net;
 using Xunit;
 
@@ -49,5 +50,26 @@ public class MessageBoardEntryTests(SiteFixture site)
         Assert.Contains("id=\"boardentry_PC\"", page);
         Assert.DoesNotContain("boardentry_Mobile", page);
         Assert.Contains("messageboard_entry_m.css", page);
+    }
+
+    [Fact]
+    public async Task ReadCheckboxKeepsTheReadFlag()
+    {
+        Assert.Contains("src=\"/MessageBoard/Scripts/messageboard_entry.js\"", await GetPage(""));
+        var script = await site.Client.GetStringAsync(site.BaseUrl + "/Scripts/messageboard_entry.js");
+
+        var node = Process.Start(new ProcessStartInfo("node", "-") { RedirectStandardInput = true, RedirectStandardOutput = true })!;
+        await node.StandardInput.WriteAsync(script + """
+
+            boardEntry.checkgReadFlg(true);
+            console.log(boardEntry.readFlg);
+            boardEntry.checkgReadFlg(false);
+            console.log(boardEntry.readFlg);
+            """);
+        node.StandardInput.Close();
+        var output = await node.StandardOutput.ReadToEndAsync();
+        await node.WaitForExitAsync();
+
+        Assert.Equal("true\nfalse\n", output);
     }
 }
