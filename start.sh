@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Serves the site in src/ at http://127.0.0.1:PORT/MessageBoard/ until stopped: fastcgi-mono-server4
-# runs the application and nginx forwards its requests to it; any other path answers 404. Build src/MessageBoard.csproj first.
+# runs the application and nginx forwards its requests to it; any other path answers 404.
+# Build src/MessageBoard.csproj first.
 # Usage: ./start.sh [PORT [FASTCGI_PORT]]   (defaults 8080 and PORT + 1)
 set -eu
 port=${1:-8080}
