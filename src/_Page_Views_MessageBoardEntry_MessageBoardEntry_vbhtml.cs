@@ -253,7 +253,7 @@ WriteLiteral(" id=\"MobileMode\"");
             EndContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 1763, 16, true);
             // The flag value is HTML-encoded into the attribute. GetObjectValue only unboxes or
             // copies value types; a null flag writes nothing.
-            WriteAttribute("value", Tuple.Create(" value=", 1779), Tuple.Create("", 1809), Tuple.Create(Tuple.Create("", 1786), Tuple.Create<object, int>(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(ViewData["MobileMode"]), 1786), false));
+            WriteAttribute("value", Tuple.Create(" value=\"", 1779), Tuple.Create("\"", 1809), Tuple.Create(Tuple.Create("", 1786), Tuple.Create<object, int>(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(ViewData["MobileMode"]), 1786), false));
             BeginContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 1809, 14, true);
 WriteLiteral(" type=\"hidden\"");
             EndContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 1809, 14, true);
@@ -271,7 +271,7 @@ WriteLiteral(" type=\"hidden\"");
             EndContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 1870, 14, true);
             // Qval and Qdata pass the request's query values through unchanged, apart from HTML
             // encoding, for the page script to read.
-            WriteAttribute("value", Tuple.Create(" value=", 1884), Tuple.Create("", 1910), Tuple.Create(Tuple.Create("", 1891), Tuple.Create<object, int>(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(ViewData["Qval"]), 1891), false));
+            WriteAttribute("value", Tuple.Create(" value=\"", 1884), Tuple.Create("\"", 1910), Tuple.Create(Tuple.Create("", 1891), Tuple.Create<object, int>(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(ViewData["Qval"]), 1891), false));
             BeginContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 1910, 25, true);
 WriteLiteral(">\r\n                <input");
             EndContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 1910, 25, true);
@@ -284,7 +284,7 @@ WriteLiteral(" name=\"Qdata\"");
             BeginContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 1959, 14, true);
 WriteLiteral(" type=\"hidden\"");
             EndContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 1959, 14, true);
-            WriteAttribute("value", Tuple.Create(" value=", 1973), Tuple.Create("", 2000), Tuple.Create(Tuple.Create("", 1980), Tuple.Create<object, int>(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(ViewData["Qdata"]), 1980), false));
+            WriteAttribute("value", Tuple.Create(" value=\"", 1973), Tuple.Create("\"", 2000), Tuple.Create(Tuple.Create("", 1980), Tuple.Create<object, int>(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(ViewData["Qdata"]), 1980), false));
             BeginContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 2000, 110, true);
 WriteLiteral(">\r\n            </fieldset>\r\n        </form>\r\n    </div>\r\n    <!-- 引数Boxここまで -->\r\n    <!-- 共通ヘッダー -->\r\n    <div");
             EndContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 2000, 110, true);

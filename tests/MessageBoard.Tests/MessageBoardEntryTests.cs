@@ -17,15 +17,15 @@ public class MessageBoardEntryTests(SiteFixture site)
     [Fact]
     public async Task PcLayoutCarriesTheQueryValues()
     {
-        var page = await GetPage("?Qval=a%26b&Qdata=42");
+        var page = await GetPage("?Qval=a%26b%20c&Qdata=42");
 
         Assert.Contains("<title>連絡事項</title>", page);
         Assert.Contains("id=\"boardentry_PC\"", page);
         Assert.DoesNotContain("boardentry_Mobile", page);
         Assert.Contains("href=\"/MessageBoard/Content/messageboard_entry_m.css\"", page);
         Assert.Contains("href=\"/WebCommon/Content/common_style.css\"", page);
-        Assert.Contains("id=\"Qval\" name=\"Qval\" type=\"hidden\" value=a&amp;b>", page);
-        Assert.Contains("id=\"Qdata\" name=\"Qdata\" type=\"hidden\" value=42>", page);
+        Assert.Contains("id=\"Qval\" name=\"Qval\" type=\"hidden\" value=\"a&amp;b c\">", page);
+        Assert.Contains("id=\"Qdata\" name=\"Qdata\" type=\"hidden\" value=\"42\">", page);
         Assert.EndsWith("</html>\r\n", page);
     }
 
@@ -37,7 +37,7 @@ public class MessageBoardEntryTests(SiteFixture site)
         Assert.Contains("id=\"boardentry_Mobile\"", page);
         Assert.DoesNotContain("boardentry_PC", page);
         Assert.Contains("href=\"/MessageBoard/Content/messageboard_entry_s.css\"", page);
-        Assert.Contains("id=\"MobileMode\" value=1 type=\"hidden\"", page);
+        Assert.Contains("id=\"MobileMode\" value=\"1\" type=\"hidden\"", page);
     }
 
     [Theory]
