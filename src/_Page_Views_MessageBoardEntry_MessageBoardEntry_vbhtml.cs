@@ -39,9 +39,9 @@ namespace ASP
             #line default
             #line hidden
             // Each BeginContext/EndContext pair records the source file, start offset and length
-            // of the literal written between them. Here 37 and 28 match the 28 characters of the
-            // literal. Editing a literal without updating its pair leaves page instrumentation
-            // pointing at the wrong source text.
+            // of the literal written between them. Here the literal starts at offset 37 and is 28
+            // characters long. Editing a literal without updating its pair leaves page
+            // instrumentation pointing at the wrong source text.
             BeginContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 37, 28, true);
 WriteLiteral("\r\n\r\n<!DOCTYPE html>\r\n\r\n<html");
             EndContext("~/Views/MessageBoardEntry/MessageBoardEntry.vbhtml", 37, 28, true);
